@@ -50,8 +50,6 @@ namespace Applications
         {
             Session["NumberOfFiles"] = 0;
 
-            UnobtrusiveValidationMode = UnobtrusiveValidationMode.None;
-
             ScriptManager.RegisterStartupScript(this, this.GetType(), "multiFile", "multiFile();", true);
         }
 

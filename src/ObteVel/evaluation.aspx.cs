@@ -54,8 +54,6 @@ namespace ObteVel
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            UnobtrusiveValidationMode = UnobtrusiveValidationMode.None;
-
             if (!IsPostBack)
             {
                 Session["CaptchaImageText"] = "";

@@ -5,6 +5,10 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 
+// One page at a time, as a single user: Mono's WCF client can fail with a NullReferenceException
+// (ConfigUtil.GetTypeFromConfigString) when an application's first clients are created concurrently.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace WebTests
 {
     // Drives the pages over HTTP like a browser without script: keeps cookies, follows redirects and posts a form
@@ -13,6 +17,12 @@ namespace WebTests
     {
         static readonly string Base = Environment.GetEnvironmentVariable("WEB_BASE") ?? "http://localhost:8080";
         readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
+
+        public Browser()
+        {
+            // A browser's agent string, so that the pages render their client-side validators as they do for a browser.
+            client.DefaultRequestHeaders.UserAgent.ParseAdd("Mozilla/5.0 (X11; Linux x86_64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/120.0 Safari/537.36");
+        }
 
         public string Html { get; private set; }
         public Uri Address { get; private set; }
@@ -68,7 +78,8 @@ namespace WebTests
             return Html;
         }
 
-        string Name(string id) => Regex.Match(Html, "name=\"([^\"]*\\$)?" + Regex.Escape(id) + "\"").Value.Split('"')[1];
+        // The name that a control with that id posts under (its field name, or its __doPostBack target).
+        string Name(string id) => Regex.Match(Html, "(?<=name=\"|&#39;)([\\w$]*\\$)?" + Regex.Escape(id) + "(?=\"|&#39;)").Value;
 
         Dictionary<string, string> Fields()
         {

@@ -171,7 +171,7 @@ namespace Applications
 
         protected void Submit_Application(object sender, EventArgs e)
         {
-            bool page_is_invalid = false;
+            bool page_is_invalid = !Page.IsValid;
 
             if (page_is_invalid == true)
             {

@@ -54,10 +54,10 @@
             <tr><td>驗證碼</td><td>
                 <input type="text" id="txtCaptcha" runat="server" autocomplete="off" />
                 <asp:RequiredFieldValidator ID="rfv_txtCaptcha" runat="server" ControlToValidate="txtCaptcha" ErrorMessage="請輸入驗證碼" Display="Dynamic" />
-                <asp:CompareValidator ID="cmpNumbers" runat="server" ControlToValidate="txtCaptcha" ControlToCompare="hfCaptcha" ErrorMessage="驗證碼不正確" Display="Dynamic" />
+                <asp:CompareValidator ID="cmpNumbers" runat="server" ControlToValidate="txtCaptcha" ControlToCompare="hfCaptcha" ErrorMessage="驗證碼不正確" Display="Dynamic" EnableClientScript="false" />
                 <br /><img id="imgcaptcha" runat="server" src="~/captcha.aspx" alt="驗證碼" />
                 <button id="Button1" runat="server" type="button" causesvalidation="false" onserverclick="Refresh_Captcha">更新驗證碼</button>
-                <input type="text" id="hfCaptcha" runat="server" style="display:none" />
+                <input type="text" id="hfCaptcha" runat="server" visible="false" enableviewstate="false" />
             </td></tr>
         </table>
         <asp:Button ID="btnSubmit" runat="server" Text="提交" OnClick="Submit_Evaluation" />

@@ -58,8 +58,8 @@ namespace ObteVel
             {
                 Session["CaptchaImageText"] = "";
                 Session["CaptchaImageText"] = GenerateRandomCode();
-                hfCaptcha.Value = Session["CaptchaImageText"].ToString();
             }
+            hfCaptcha.Value = Convert.ToString(Session["CaptchaImageText"]);
 
             txtDate.Value = "";
             txtCase.Value = "";
@@ -93,6 +93,11 @@ namespace ObteVel
         protected void Submit_Evaluation(object sender, EventArgs e)
         {
             Thread.Sleep(1000);
+
+            if (!Page.IsValid)
+            {
+                return;
+            }
 
             if (hfGuid.Value != "")
             {

@@ -31,6 +31,7 @@ namespace ObteVel
             {
                 pwsc = new WelranoWcfServiceClient();
                 pc = pwsc.GetCampaignLeadList(idValue, "guid").ToList();
+                pwsc.Close();
 
                 if (pc[0].Lead != "")
                 {
@@ -49,6 +50,7 @@ namespace ObteVel
             {
                 pwsc = new WelranoWcfServiceClient();
                 pc = pwsc.GetCampaignLeadList(regId, "regId").ToList();
+                pwsc.Close();
 
                 if (pc[0].Lead != "")
                 {
@@ -74,6 +76,7 @@ namespace ObteVel
         {
             WelranoWcfServiceClient pwsc = new WelranoWcfServiceClient();
             pwsc.PayCampaignLead(lblGuid.Text);
+            pwsc.Close();
             
             Response.Redirect("/qr.html");
         }

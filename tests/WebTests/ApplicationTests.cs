@@ -50,6 +50,11 @@ namespace WebTests
         {
             var form = new Dictionary<string, string> { ["txtChineseName"] = "陳大文", ["txtEnglishName"] = "Chan Tai Man", ["ddlGender"] = "M" };
             browser.Get("/Applications/application.aspx");
+            browser.Post(form, button: "btnSubmit");
+            Assert.Contains("application_show_error();", browser.Html);
+            Choose("ddlCampaignType", "1");
+            Choose("ddlCampaign", Piano);
+            Choose("ddlGroup", PianoChildren);
             browser.Post(form, button: "btnSubmit", files: new[] { ("score.pdf", "score"), ("photo.jpg", "photo") });
             Assert.Equal("2", browser.Value("lblResult"));
             Assert.Contains("application_show_result();", browser.Html);

@@ -36,6 +36,9 @@ namespace WebTests
             return response.Content.ReadAsByteArrayAsync().Result;
         }
 
+        // The session's captcha code, which a user reads from the image (host/serve test serves tests/WebTests/captcha-code.aspx).
+        public string CaptchaCode() => client.GetStringAsync(new Uri(new Uri(Base), "/captcha-code.aspx")).Result.Trim();
+
         // Posts the page's form: its fields, then `changes` (by control id), then the button or the postback target.
         public string Post(IDictionary<string, string> changes = null, string button = null, string target = null, params (string Name, string Content)[] files)
         {

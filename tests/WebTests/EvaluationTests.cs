@@ -10,13 +10,13 @@ namespace WebTests
     {
         readonly Browser browser = new Browser();
 
-        string Submit()
+        string Submit(string captcha = null)
         {
             var answers = new[] { "ddlIsOnTime", "ddlIsWorkingCard", "ddlIsWorkingClothes", "ddlIsCareFurniture", "ddlIsEnoughCheck",
                 "ddlIsSayMain", "ddlIsSayCont", "ddlIsLeaveContact" }.ToDictionary(id => id, id => "Y");
             answers["ddlServiceAttitude"] = "4";
             answers["txtCustomerOpinion"] = "準時";
-            answers["txtCaptcha"] = browser.Value("hfCaptcha");
+            answers["txtCaptcha"] = captcha ?? browser.CaptchaCode();
             browser.Post(answers, button: "btnSubmit");
             return browser.Html;
         }
@@ -55,14 +55,16 @@ namespace WebTests
         public void E4_CaptchaImageAndRefresh()
         {
             browser.Get("/evaluation.aspx?caseid=CAS-1002");
-            string code = browser.Value("hfCaptcha");
+            string code = browser.CaptchaCode();
             Assert.Matches("^[a-z0-9]{6}$", code);
+            Assert.DoesNotContain(code, browser.Html);
             byte[] image = browser.Bytes("/captcha.aspx", out string type);
             Assert.Equal("image/png", type);
             Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, image.Take(4));
 
             browser.Post(target: "Button1");
-            Assert.NotEqual(code, browser.Value("hfCaptcha"));
+            Assert.NotEqual(code, browser.CaptchaCode());
+            Assert.DoesNotContain(browser.CaptchaCode(), browser.Html);
             Assert.Contains("captcha.aspx?refresh=", browser.Html);
             Assert.NotEqual(image, browser.Bytes("/captcha.aspx", out type));
         }
@@ -73,7 +75,18 @@ namespace WebTests
             browser.Get("/evaluation.aspx?caseid=CAS-1002");
             foreach (string validator in new[] { "dfv_ddlIsOnTime", "rfv_ddlIsLeaveContact", "rfv_ddlServiceAttitude", "rfv_txtCaptcha" })
                 Assert.Contains(validator + "\" style=\"display:none;", browser.Html);
-            Assert.Contains("cmpNumbers.controltocompare = \"ctl00_CPH_BODY_hfCaptcha\"", browser.Html);
+        }
+
+        [Fact]
+        public void E4_ServerStopsAWrongCaptchaAndAnUnansweredQuestion()
+        {
+            browser.Get("/evaluation.aspx?caseid=CAS-1002");
+            Submit("000000");
+            Assert.Equal("", browser.Value("lblResult"));
+            browser.Post(new Dictionary<string, string> { ["ddlIsOnTime"] = "", ["txtCaptcha"] = browser.CaptchaCode() }, button: "btnSubmit");
+            Assert.Equal("", browser.Value("lblResult"));
+            Submit();
+            Assert.Equal("多謝您的保貴意見", browser.Value("lblResult"));
         }
 
         [Fact]

@@ -63,8 +63,9 @@ namespace WebTests
             Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, image.Take(4));
 
             browser.Post(target: "Button1");
-            Assert.NotEqual(code, browser.CaptchaCode());
-            Assert.DoesNotContain(browser.CaptchaCode(), browser.Html);
+            string next = browser.CaptchaCode();
+            Assert.NotEqual(code, next);
+            Assert.DoesNotContain(next, browser.Html);
             Assert.Contains("captcha.aspx?refresh=", browser.Html);
             Assert.NotEqual(image, browser.Bytes("/captcha.aspx", out type));
         }

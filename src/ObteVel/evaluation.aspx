@@ -16,7 +16,7 @@
             <tr><td>案件編號</td><td><input type="text" id="txtCase" runat="server" readonly="readonly" /></td></tr>
             <tr><td>技術人員是否準時到達？</td><td>
                 <asp:DropDownList ID="ddlIsOnTime" runat="server"><asp:ListItem Value="">--- 請選擇 ---</asp:ListItem><asp:ListItem Value="Y">是</asp:ListItem><asp:ListItem Value="N">否</asp:ListItem></asp:DropDownList>
-                <asp:RequiredFieldValidator ID="dfv_ddlIsOnTime" runat="server" ControlToValidate="ddlIsOnTime" ErrorMessage="請選擇" Display="Dynamic" />
+                <asp:RequiredFieldValidator ID="rfv_ddlIsOnTime" runat="server" ControlToValidate="ddlIsOnTime" ErrorMessage="請選擇" Display="Dynamic" />
             </td></tr>
             <tr><td>技術人員是否佩戴工作證？</td><td>
                 <asp:DropDownList ID="ddlIsWorkingCard" runat="server"><asp:ListItem Value="">--- 請選擇 ---</asp:ListItem><asp:ListItem Value="Y">是</asp:ListItem><asp:ListItem Value="N">否</asp:ListItem></asp:DropDownList>

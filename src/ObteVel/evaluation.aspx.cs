@@ -20,7 +20,7 @@ namespace ObteVel
         protected HiddenField hfGuid;
         protected HtmlInputText txtDate;
         protected HtmlInputText txtCase;
-        protected RequiredFieldValidator dfv_ddlIsOnTime;
+        protected RequiredFieldValidator rfv_ddlIsOnTime;
         protected DropDownList ddlIsOnTime;
         protected RequiredFieldValidator rfv_ddlIsWorkingCard;
         protected DropDownList ddlIsWorkingCard;

@@ -74,7 +74,7 @@ namespace WebTests
         public void E4_ValidatorsGuardEveryAnswerAndTheCaptcha()
         {
             browser.Get("/evaluation.aspx?caseid=CAS-1002");
-            foreach (string validator in new[] { "dfv_ddlIsOnTime", "rfv_ddlIsLeaveContact", "rfv_ddlServiceAttitude", "rfv_txtCaptcha" })
+            foreach (string validator in new[] { "rfv_ddlIsOnTime", "rfv_ddlIsLeaveContact", "rfv_ddlServiceAttitude", "rfv_txtCaptcha" })
                 Assert.Contains(validator + "\" style=\"display:none;", browser.Html);
         }
 
